@@ -1002,4 +1002,370 @@ namespace Sportstest.de.openligadb {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Sport", Namespace="http://msiggi.de/Sportsdata/Webservices")]
+    public class Sport : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private int sportsIDField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string sportsNameField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int sportsID {
+            get {
+                return this.sportsIDField;
+            }
+            set {
+                if ((this.sportsIDField.Equals(value) != true)) {
+                    this.sportsIDField = value;
+                    this.RaisePropertyChanged("sportsID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string sportsName {
+            get {
+                return this.sportsNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.sportsNameField, value) != true)) {
+                    this.sportsNameField = value;
+                    this.RaisePropertyChanged("sportsName");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Team", Namespace="http://msiggi.de/Sportsdata/Webservices")]
+    public class Team : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private int teamIDField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string teamNameField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string teamIconURLField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int teamID {
+            get {
+                return this.teamIDField;
+            }
+            set {
+                if ((this.teamIDField.Equals(value) != true)) {
+                    this.teamIDField = value;
+                    this.RaisePropertyChanged("teamID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string teamName {
+            get {
+                return this.teamNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.teamNameField, value) != true)) {
+                    this.teamNameField = value;
+                    this.RaisePropertyChanged("teamName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string teamIconURL {
+            get {
+                return this.teamIconURLField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.teamIconURLField, value) != true)) {
+                    this.teamIconURLField = value;
+                    this.RaisePropertyChanged("teamIconURL");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GoalGetter", Namespace="http://msiggi.de/Sportsdata/Webservices")]
+    public class GoalGetter : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private int goalGetterIDField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string goalGetterNameField;
+
+        private int goalGetterGoalCountField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int goalGetterID {
+            get {
+                return this.goalGetterIDField;
+            }
+            set {
+                if ((this.goalGetterIDField.Equals(value) != true)) {
+                    this.goalGetterIDField = value;
+                    this.RaisePropertyChanged("goalGetterID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string goalGetterName {
+            get {
+                return this.goalGetterNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.goalGetterNameField, value) != true)) {
+                    this.goalGetterNameField = value;
+                    this.RaisePropertyChanged("goalGetterName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public int goalGetterGoalCount {
+            get {
+                return this.goalGetterGoalCountField;
+            }
+            set {
+                if ((this.goalGetterGoalCountField.Equals(value) != true)) {
+                    this.goalGetterGoalCountField = value;
+                    this.RaisePropertyChanged("goalGetterGoalCount");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Fussballdaten", Namespace="http://msiggi.de/Sportsdata/Webservices")]
+    public class Fussballdaten : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private int SpielIDField;
+
+        private int SpieltagField;
+
+        private System.DateTime SpieldatumField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Team1Field;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Team2Field;
+
+        private int ErgebnisTeam1Field;
+
+        private int ErgebnisTeam2Field;
+
+        private System.DateTime lastUpdateField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int SpielID {
+            get {
+                return this.SpielIDField;
+            }
+            set {
+                if ((this.SpielIDField.Equals(value) != true)) {
+                    this.SpielIDField = value;
+                    this.RaisePropertyChanged("SpielID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public int Spieltag {
+            get {
+                return this.SpieltagField;
+            }
+            set {
+                if ((this.SpieltagField.Equals(value) != true)) {
+                    this.SpieltagField = value;
+                    this.RaisePropertyChanged("Spieltag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public System.DateTime Spieldatum {
+            get {
+                return this.SpieldatumField;
+            }
+            set {
+                if ((this.SpieldatumField.Equals(value) != true)) {
+                    this.SpieldatumField = value;
+                    this.RaisePropertyChanged("Spieldatum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string Team1 {
+            get {
+                return this.Team1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Team1Field, value) != true)) {
+                    this.Team1Field = value;
+                    this.RaisePropertyChanged("Team1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string Team2 {
+            get {
+                return this.Team2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Team2Field, value) != true)) {
+                    this.Team2Field = value;
+                    this.RaisePropertyChanged("Team2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public int ErgebnisTeam1 {
+            get {
+                return this.ErgebnisTeam1Field;
+            }
+            set {
+                if ((this.ErgebnisTeam1Field.Equals(value) != true)) {
+                    this.ErgebnisTeam1Field = value;
+                    this.RaisePropertyChanged("ErgebnisTeam1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public int ErgebnisTeam2 {
+            get {
+                return this.ErgebnisTeam2Field;
+            }
+            set {
+                if ((this.ErgebnisTeam2Field.Equals(value) != true)) {
+                    this.ErgebnisTeam2Field = value;
+                    this.RaisePropertyChanged("ErgebnisTeam2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=7)]
+        public System.DateTime lastUpdate {
+            get {
+                return this.lastUpdateField;
+            }
+            set {
+                if ((this.lastUpdateField.Equals(value) != true)) {
+                    this.lastUpdateField = value;
+                    this.RaisePropertyChanged("lastUpdate");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
