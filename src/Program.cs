@@ -12,30 +12,29 @@ namespace Sportstest
             {
                 if (args.Length > 0)
                 {
-                    // A non-numeric argument throws here, and the empty catch then prints nothing.
+                    // A non-numeric argument throws here, and the catch reports it to PRTG.
                     matchid = Convert.ToInt32(args[0]);
                 }
                 
-                // Once this header is written, any later exception leaves it without a closing
-                // tag.
-                Console.WriteLine("<?xml version=\"1.0\" encoding =\"UTF-8\" ?><prtg>");
                 de.openligadb.SportsdataSoapClient proxy = new de.openligadb.SportsdataSoapClient();
 
-                de.openligadb.Goal[] g = proxy.GetMatchByMatchID(matchid).goals;
+                de.openligadb.Goal[] g = proxy.GetMatchByMatchID(matchid).goals ?? new de.openligadb.Goal[0];
                 // The last goal carries the running score, so with three goals this reads index 2.
-                // No goals gives -1, which throws and ends the run with no output.
+                // Before the first goal (no goals, -1) the score is 0:0.
                 int last = g.Length - 1;
-                string t1 = g[last].goalScoreTeam1.Value.ToString();
-                string t2 = g[last].goalScoreTeam2.Value.ToString();
+                string t1 = last < 0 ? "0" : g[last].goalScoreTeam1.Value.ToString();
+                string t2 = last < 0 ? "0" : g[last].goalScoreTeam2.Value.ToString();
                 string n1 = proxy.GetMatchByMatchID(matchid).nameTeam1.ToString();
                 string n2 = proxy.GetMatchByMatchID(matchid).nameTeam2.ToString();
-                Console.WriteLine("<channel>" + proxy.GetMatchByMatchID(matchid).nameTeam1.ToString() + "</channel><value>" + t1 + "</value>");
-                Console.WriteLine("<channel>" + proxy.GetMatchByMatchID(matchid).nameTeam2.ToString() + "</channel><value>" + t2 + "</value>");
+                // The header is written only where the channels follow.
+                Console.WriteLine("<?xml version=\"1.0\" encoding =\"UTF-8\" ?><prtg>");
+                Console.WriteLine("<result><channel>" + proxy.GetMatchByMatchID(matchid).nameTeam1.ToString() + "</channel><value>" + t1 + "</value></result>");
+                Console.WriteLine("<result><channel>" + proxy.GetMatchByMatchID(matchid).nameTeam2.ToString() + "</channel><value>" + t2 + "</value></result>");
                 Console.WriteLine("</prtg>");
             }
-            catch
+            catch (Exception e)
             {
-                // ignored
+                Console.WriteLine("<?xml version=\"1.0\" encoding =\"UTF-8\" ?><prtg><error>1</error><text>" + System.Security.SecurityElement.Escape(e.Message) + "</text></prtg>");
             }
         }
     }

@@ -1,6 +1,8 @@
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Sportstest.Tests
@@ -36,12 +38,39 @@ namespace Sportstest.Tests
             }
         }
 
+        private XElement Prtg(string argument)
+        {
+            XElement prtg = XDocument.Parse(RunSensor(argument)).Root;
+            Assert.Equal("prtg", prtg.Name.LocalName);
+            return prtg;
+        }
+
+        private static string[] Channels(XElement prtg)
+        {
+            return prtg.Elements("result").Select(r => r.Element("channel").Value + "=" + r.Element("value").Value).ToArray();
+        }
+
         [Fact]
         public void PrintsBothTeamsWithTheRunningScore()
         {
-            string output = RunSensor("37194");
-            Assert.Contains("<channel>FC Bayern München</channel><value>3</value>", output);
-            Assert.Contains("<channel>Borussia Mönchengladbach</channel><value>1</value>", output);
+            Assert.Equal(new[] { "FC Bayern München=3", "Borussia Mönchengladbach=1" }, Channels(Prtg("37194")));
+        }
+
+        [Fact]
+        public void MatchWithoutGoalsScoresZeroForBothTeams()
+        {
+            Assert.Equal(new[] { "Borussia Dortmund=0", "FC Augsburg=0" }, Channels(Prtg("37195")));
+        }
+
+        [Theory]
+        [InlineData("abc")]
+        [InlineData("1")]
+        public void FailureGivesTheErrorDocument(string argument)
+        {
+            XElement prtg = Prtg(argument);
+            Assert.Equal("1", prtg.Element("error").Value);
+            Assert.NotEmpty(prtg.Element("text").Value);
+            Assert.Empty(prtg.Elements("result"));
         }
     }
 }
