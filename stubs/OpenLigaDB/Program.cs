@@ -48,16 +48,13 @@ object Answer(string op, Dictionary<string, string> p)
     int Int(string name) => int.Parse(p[name]);
     DateTime Date(string name) => XmlConvert.ToDateTime(p[name], XmlDateTimeSerializationMode.RoundtripKind);
     bool HasTeam(Matchdata m, int team) => m.idTeam1 == team || m.idTeam2 == team;
-    IEnumerable<Matchdata> Saison() => matches.Where(m => m.leagueShortcut == p["leagueShortcut"] && m.leagueSaison == p["leagueSaison"]);
+    bool InLeague(Matchdata m) => m.leagueShortcut == p["leagueShortcut"];
+    IEnumerable<Matchdata> Saison() => matches.Where(m => InLeague(m) && m.leagueSaison == p["leagueSaison"]);
     IEnumerable<Matchdata> Matchday() => Saison().Where(m => m.groupOrderID == Int("groupOrderID"));
     Matchdata Next(Func<Matchdata, bool> filter) => matches.Where(filter).Where(m => m.matchDateTimeUTC > DateTime.UtcNow).MinBy(m => m.matchDateTimeUTC);
     Matchdata Last(Func<Matchdata, bool> filter) => matches.Where(filter).Where(m => m.matchDateTimeUTC <= DateTime.UtcNow).MaxBy(m => m.matchDateTimeUTC);
     Group GroupOf(Matchdata m) => m == null ? null : new Group { groupName = m.groupName, groupOrderID = m.groupOrderID, groupID = m.groupID };
-    Group Current()
-    {
-        Func<Matchdata, bool> inLeague = m => m.leagueShortcut == p["leagueShortcut"];
-        return GroupOf(Next(inLeague) ?? Last(inLeague));
-    }
+    Group Current() => GroupOf(Next(InLeague) ?? Last(InLeague));
     DateTime LastChange(IEnumerable<Matchdata> asked) => asked.Select(m => m.lastUpdate).DefaultIfEmpty().Max();
     Matchdata ById() => matches.FirstOrDefault(m => m.matchID == Int("MatchID"));
     IEnumerable<Goal> Goals() => Saison().SelectMany(m => m.goals ?? []);
@@ -67,8 +64,8 @@ object Answer(string op, Dictionary<string, string> p)
         case "GetAvailSports": return data.sports;
         case "GetAvailLeagues": return data.leagues;
         case "GetAvailLeaguesBySports": return data.leagues.Where(l => l.leagueSportID == Int("sportID")).ToArray();
-        case "GetNextMatch": return Next(m => m.leagueShortcut == p["leagueShortcut"]);
-        case "GetLastMatch": return Last(m => m.leagueShortcut == p["leagueShortcut"]);
+        case "GetNextMatch": return Next(InLeague);
+        case "GetLastMatch": return Last(InLeague);
         case "GetNextMatchByLeagueTeam": return Next(m => m.leagueID == Int("leagueId") && HasTeam(m, Int("teamId")));
         case "GetLastMatchByLeagueTeam": return Last(m => m.leagueID == Int("leagueId") && HasTeam(m, Int("teamId")));
         case "GetCurrentGroupOrderID": return Current()?.groupOrderID ?? 0;
@@ -81,7 +78,7 @@ object Answer(string op, Dictionary<string, string> p)
                 .DistinctBy(t => t.teamID).OrderBy(t => t.teamName).ToArray();
         case "GetMatchdataByGroupLeagueSaison": return Matchday().ToArray();
         case "GetMatchdataByLeagueDateTime":
-            return matches.Where(m => m.leagueShortcut == p["leagueShortcut"]
+            return matches.Where(m => InLeague(m)
                 && m.matchDateTime >= Date("fromDateTime") && m.matchDateTime <= Date("toDateTime")).ToArray();
         case "GetMatchdataByTeams":
             return matches.Where(m => HasTeam(m, Int("teamID1")) && HasTeam(m, Int("teamID2"))).ToArray();
