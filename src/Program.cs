@@ -26,10 +26,10 @@ namespace Sportstest
                 string t2 = last < 0 ? "0" : g[last].goalScoreTeam2.Value.ToString();
                 string n1 = proxy.GetMatchByMatchID(matchid).nameTeam1.ToString();
                 string n2 = proxy.GetMatchByMatchID(matchid).nameTeam2.ToString();
-                // The header is written only where the channels follow.
+                // The header is written only where the channels follow, and nothing after it calls the service.
                 Console.WriteLine("<?xml version=\"1.0\" encoding =\"UTF-8\" ?><prtg>");
-                Console.WriteLine("<result><channel>" + proxy.GetMatchByMatchID(matchid).nameTeam1.ToString() + "</channel><value>" + t1 + "</value></result>");
-                Console.WriteLine("<result><channel>" + proxy.GetMatchByMatchID(matchid).nameTeam2.ToString() + "</channel><value>" + t2 + "</value></result>");
+                Console.WriteLine("<result><channel>" + System.Security.SecurityElement.Escape(n1) + "</channel><value>" + t1 + "</value></result>");
+                Console.WriteLine("<result><channel>" + System.Security.SecurityElement.Escape(n2) + "</channel><value>" + t2 + "</value></result>");
                 Console.WriteLine("</prtg>");
             }
             catch (Exception e)

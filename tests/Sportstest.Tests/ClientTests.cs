@@ -26,7 +26,7 @@ namespace Sportstest.Tests
         public void SportsAndLeagues()
         {
             Assert.Equal(new[] { "Fußball", "Handball" }, client.GetAvailSports().Select(s => s.sportsName));
-            Assert.Equal(new[] { 645, 1200, 700 }, client.GetAvailLeagues().Select(l => l.leagueID));
+            Assert.Equal(new[] { 645, 1200, 700, 800 }, client.GetAvailLeagues().Select(l => l.leagueID));
             League handball = Assert.Single(client.GetAvailLeaguesBySports(2));
             Assert.Equal("hbl", handball.leagueShortcut);
             Assert.Equal("2013", handball.leagueSaison);

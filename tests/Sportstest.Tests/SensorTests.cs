@@ -62,6 +62,12 @@ namespace Sportstest.Tests
             Assert.Equal(new[] { "Borussia Dortmund=0", "FC Augsburg=0" }, Channels(Prtg("37195")));
         }
 
+        [Fact]
+        public void TeamNamesAreEscapedInTheDocument()
+        {
+            Assert.Equal(new[] { "Brighton & Hove Albion=0", "Manchester City=0" }, Channels(Prtg("39001")));
+        }
+
         [Theory]
         [InlineData("abc")]
         [InlineData("1")]
