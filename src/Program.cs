@@ -18,12 +18,12 @@ namespace Sportstest
                 
                 de.openligadb.SportsdataSoapClient proxy = new de.openligadb.SportsdataSoapClient();
 
-                de.openligadb.Goal[] g = proxy.GetMatchByMatchID(matchid).goals ?? new de.openligadb.Goal[0];
+                de.openligadb.Goal[] goals = proxy.GetMatchByMatchID(matchid).goals ?? new de.openligadb.Goal[0];
                 // The last goal carries the running score, so with three goals this reads index 2.
                 // Before the first goal (no goals, -1) the score is 0:0.
-                int last = g.Length - 1;
-                string t1 = last < 0 ? "0" : g[last].goalScoreTeam1.Value.ToString();
-                string t2 = last < 0 ? "0" : g[last].goalScoreTeam2.Value.ToString();
+                int last = goals.Length - 1;
+                string t1 = last < 0 ? "0" : goals[last].goalScoreTeam1.Value.ToString();
+                string t2 = last < 0 ? "0" : goals[last].goalScoreTeam2.Value.ToString();
                 string n1 = proxy.GetMatchByMatchID(matchid).nameTeam1.ToString();
                 string n2 = proxy.GetMatchByMatchID(matchid).nameTeam2.ToString();
                 // The header is written only where the channels follow, and nothing after it calls the service.
